@@ -7,6 +7,1707 @@
 public partial class passwords_templates_add : global::System.Web.UI.Page, global::System.Web.SessionState.IRequiresSessionState
 {
     
+    private global::Telerik.Web.UI.RadPageView _CustomizeFieldsPage;
+    private global::System.Web.UI.WebControls.Image _HintImage;
+    private global::System.Web.UI.WebControls.CheckBox _TitleCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _TitleRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _TitleHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _UserNameCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _UserNameRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _UserNameHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _DescriptionCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _DescriptionRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _DescriptionHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _AccountTypeCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _AccountTypeRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _AccountTypeHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _URLCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _URLRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _URLHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _PasswordCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _PasswordRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _PasswordHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _PasswordStrengthCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _PasswordStrengthRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _PasswordStrengthHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _ExpiryDateCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _ExpiryDateRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _ExpiryDateHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _NotesCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _NotesRequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _NotesHideColumnCheckBox;
+    private global::System.Web.UI.WebControls.Image _Image18;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField1CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField1Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField1Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField1RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField1EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField1HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField1FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField1PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField1PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField1Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField1Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField1Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField1Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField1Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField2CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField2Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField2Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField2RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField2EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField2HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField2FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField2PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField2PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField2Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField2Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField2Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField2Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField2Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField3CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField3Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField3Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField3RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField3EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField3HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField3FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField3PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField3PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField3Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField3Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField3Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField3Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField3Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField4CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField4Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField4Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField4RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField4EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField4HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField4FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField4PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField4PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField4Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField4Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField4Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField4Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField4Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField5CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField5Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField5Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField5RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField5EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField5HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField5FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField5PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField5PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField5Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField5Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField5Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField5Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField5Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField6CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField6Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField6Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField6RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField6EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField6HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField6FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField6PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField6PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField6Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField6Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField6Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField6Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField6Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField7CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField7Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField7Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField7RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField7EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField7HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField7FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField7PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField7PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField7Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField7Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField7Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField7Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField7Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField8CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField8Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField8Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField8RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField8EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField8HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField8FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField8PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField8PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField8Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField8Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField8Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField8Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField8Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField9CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField9Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField9Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField9RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField9EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField9HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField9FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField9PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField9PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField9Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField9Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField9Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField9Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField9Settings;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField10CheckBox;
+    private global::System.Web.UI.WebControls.Label _GenericField10Label;
+    private global::System.Web.UI.WebControls.TextBox _GenericField10Textbox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField10RequiredCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField10EncryptCheckBox;
+    private global::System.Web.UI.WebControls.CheckBox _GenericField10HideColumnCheckBox;
+    private global::Telerik.Web.UI.RadComboBox _GenField10FieldType;
+    private global::Telerik.Web.UI.RadComboBox _GenField10PasswordStrengthPolicy;
+    private global::Telerik.Web.UI.RadComboBox _GenField10PasswordGenerator;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _PasswordField10Settings;
+    private global::System.Web.UI.WebControls.TextBox _SelectField10Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _SelectField10Settings;
+    private global::System.Web.UI.WebControls.TextBox _RadioField10Values;
+    private global::System.Web.UI.HtmlControls.HtmlGenericControl _RadioField10Settings;
+    
+    /// <summary>
+    /// CustomizeFieldsPage control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadPageView CustomizeFieldsPage {
+        get {
+            return this._CustomizeFieldsPage;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._CustomizeFieldsPage = value;
+        }
+    }
+    
+    /// <summary>
+    /// HintImage control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.Image HintImage {
+        get {
+            return this._HintImage;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._HintImage = value;
+        }
+    }
+    
+    /// <summary>
+    /// TitleCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox TitleCheckBox {
+        get {
+            return this._TitleCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._TitleCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// TitleRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox TitleRequiredCheckBox {
+        get {
+            return this._TitleRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._TitleRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// TitleHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox TitleHideColumnCheckBox {
+        get {
+            return this._TitleHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._TitleHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// UserNameCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox UserNameCheckBox {
+        get {
+            return this._UserNameCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._UserNameCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// UserNameRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox UserNameRequiredCheckBox {
+        get {
+            return this._UserNameRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._UserNameRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// UserNameHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox UserNameHideColumnCheckBox {
+        get {
+            return this._UserNameHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._UserNameHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// DescriptionCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox DescriptionCheckBox {
+        get {
+            return this._DescriptionCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._DescriptionCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// DescriptionRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox DescriptionRequiredCheckBox {
+        get {
+            return this._DescriptionRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._DescriptionRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// DescriptionHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox DescriptionHideColumnCheckBox {
+        get {
+            return this._DescriptionHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._DescriptionHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// AccountTypeCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox AccountTypeCheckBox {
+        get {
+            return this._AccountTypeCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._AccountTypeCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// AccountTypeRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox AccountTypeRequiredCheckBox {
+        get {
+            return this._AccountTypeRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._AccountTypeRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// AccountTypeHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox AccountTypeHideColumnCheckBox {
+        get {
+            return this._AccountTypeHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._AccountTypeHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// URLCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox URLCheckBox {
+        get {
+            return this._URLCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._URLCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// URLRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox URLRequiredCheckBox {
+        get {
+            return this._URLRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._URLRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// URLHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox URLHideColumnCheckBox {
+        get {
+            return this._URLHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._URLHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox PasswordCheckBox {
+        get {
+            return this._PasswordCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox PasswordRequiredCheckBox {
+        get {
+            return this._PasswordRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox PasswordHideColumnCheckBox {
+        get {
+            return this._PasswordHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordStrengthCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox PasswordStrengthCheckBox {
+        get {
+            return this._PasswordStrengthCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordStrengthCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordStrengthRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox PasswordStrengthRequiredCheckBox {
+        get {
+            return this._PasswordStrengthRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordStrengthRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordStrengthHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox PasswordStrengthHideColumnCheckBox {
+        get {
+            return this._PasswordStrengthHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordStrengthHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// ExpiryDateCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox ExpiryDateCheckBox {
+        get {
+            return this._ExpiryDateCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._ExpiryDateCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// ExpiryDateRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox ExpiryDateRequiredCheckBox {
+        get {
+            return this._ExpiryDateRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._ExpiryDateRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// ExpiryDateHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox ExpiryDateHideColumnCheckBox {
+        get {
+            return this._ExpiryDateHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._ExpiryDateHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// NotesCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox NotesCheckBox {
+        get {
+            return this._NotesCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._NotesCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// NotesRequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox NotesRequiredCheckBox {
+        get {
+            return this._NotesRequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._NotesRequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// NotesHideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox NotesHideColumnCheckBox {
+        get {
+            return this._NotesHideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._NotesHideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// Image18 control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.Image Image18 {
+        get {
+            return this._Image18;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._Image18 = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField1CheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField1CheckBox {
+        get {
+            return this._GenericField1CheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField1CheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField1Label control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.Label GenericField1Label {
+        get {
+            return this._GenericField1Label;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField1Label = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField1Textbox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox GenericField1Textbox {
+        get {
+            return this._GenericField1Textbox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField1Textbox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField1RequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField1RequiredCheckBox {
+        get {
+            return this._GenericField1RequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField1RequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField1EncryptCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField1EncryptCheckBox {
+        get {
+            return this._GenericField1EncryptCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField1EncryptCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField1HideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField1HideColumnCheckBox {
+        get {
+            return this._GenericField1HideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField1HideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField1FieldType control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField1FieldType {
+        get {
+            return this._GenField1FieldType;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField1FieldType = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField1PasswordStrengthPolicy control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField1PasswordStrengthPolicy {
+        get {
+            return this._GenField1PasswordStrengthPolicy;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField1PasswordStrengthPolicy = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField1PasswordGenerator control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField1PasswordGenerator {
+        get {
+            return this._GenField1PasswordGenerator;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField1PasswordGenerator = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordField1Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl PasswordField1Settings {
+        get {
+            return this._PasswordField1Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordField1Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField1Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox SelectField1Values {
+        get {
+            return this._SelectField1Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField1Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField1Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl SelectField1Settings {
+        get {
+            return this._SelectField1Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField1Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField1Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox RadioField1Values {
+        get {
+            return this._RadioField1Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField1Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField1Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl RadioField1Settings {
+        get {
+            return this._RadioField1Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField1Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField2CheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField2CheckBox {
+        get {
+            return this._GenericField2CheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField2CheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField2Label control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.Label GenericField2Label {
+        get {
+            return this._GenericField2Label;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField2Label = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField2Textbox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox GenericField2Textbox {
+        get {
+            return this._GenericField2Textbox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField2Textbox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField2RequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField2RequiredCheckBox {
+        get {
+            return this._GenericField2RequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField2RequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField2EncryptCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField2EncryptCheckBox {
+        get {
+            return this._GenericField2EncryptCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField2EncryptCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField2HideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField2HideColumnCheckBox {
+        get {
+            return this._GenericField2HideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField2HideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField2FieldType control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField2FieldType {
+        get {
+            return this._GenField2FieldType;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField2FieldType = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField2PasswordStrengthPolicy control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField2PasswordStrengthPolicy {
+        get {
+            return this._GenField2PasswordStrengthPolicy;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField2PasswordStrengthPolicy = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField2PasswordGenerator control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField2PasswordGenerator {
+        get {
+            return this._GenField2PasswordGenerator;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField2PasswordGenerator = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordField2Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl PasswordField2Settings {
+        get {
+            return this._PasswordField2Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordField2Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField2Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox SelectField2Values {
+        get {
+            return this._SelectField2Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField2Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField2Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl SelectField2Settings {
+        get {
+            return this._SelectField2Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField2Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField2Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox RadioField2Values {
+        get {
+            return this._RadioField2Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField2Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField2Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl RadioField2Settings {
+        get {
+            return this._RadioField2Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField2Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField3CheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField3CheckBox {
+        get {
+            return this._GenericField3CheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField3CheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField3Label control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.Label GenericField3Label {
+        get {
+            return this._GenericField3Label;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField3Label = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField3Textbox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox GenericField3Textbox {
+        get {
+            return this._GenericField3Textbox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField3Textbox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField3RequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField3RequiredCheckBox {
+        get {
+            return this._GenericField3RequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField3RequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField3EncryptCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField3EncryptCheckBox {
+        get {
+            return this._GenericField3EncryptCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField3EncryptCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField3HideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField3HideColumnCheckBox {
+        get {
+            return this._GenericField3HideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField3HideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField3FieldType control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField3FieldType {
+        get {
+            return this._GenField3FieldType;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField3FieldType = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField3PasswordStrengthPolicy control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField3PasswordStrengthPolicy {
+        get {
+            return this._GenField3PasswordStrengthPolicy;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField3PasswordStrengthPolicy = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField3PasswordGenerator control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField3PasswordGenerator {
+        get {
+            return this._GenField3PasswordGenerator;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField3PasswordGenerator = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordField3Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl PasswordField3Settings {
+        get {
+            return this._PasswordField3Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordField3Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField3Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox SelectField3Values {
+        get {
+            return this._SelectField3Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField3Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField3Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl SelectField3Settings {
+        get {
+            return this._SelectField3Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField3Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField3Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox RadioField3Values {
+        get {
+            return this._RadioField3Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField3Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField3Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl RadioField3Settings {
+        get {
+            return this._RadioField3Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField3Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField4CheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField4CheckBox {
+        get {
+            return this._GenericField4CheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField4CheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField4Label control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.Label GenericField4Label {
+        get {
+            return this._GenericField4Label;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField4Label = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField4Textbox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox GenericField4Textbox {
+        get {
+            return this._GenericField4Textbox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField4Textbox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField4RequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField4RequiredCheckBox {
+        get {
+            return this._GenericField4RequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField4RequiredCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField4EncryptCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField4EncryptCheckBox {
+        get {
+            return this._GenericField4EncryptCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField4EncryptCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField4HideColumnCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField4HideColumnCheckBox {
+        get {
+            return this._GenericField4HideColumnCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField4HideColumnCheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField4FieldType control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField4FieldType {
+        get {
+            return this._GenField4FieldType;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField4FieldType = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField4PasswordStrengthPolicy control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField4PasswordStrengthPolicy {
+        get {
+            return this._GenField4PasswordStrengthPolicy;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField4PasswordStrengthPolicy = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenField4PasswordGenerator control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::Telerik.Web.UI.RadComboBox GenField4PasswordGenerator {
+        get {
+            return this._GenField4PasswordGenerator;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenField4PasswordGenerator = value;
+        }
+    }
+    
+    /// <summary>
+    /// PasswordField4Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl PasswordField4Settings {
+        get {
+            return this._PasswordField4Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._PasswordField4Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField4Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox SelectField4Values {
+        get {
+            return this._SelectField4Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField4Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// SelectField4Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl SelectField4Settings {
+        get {
+            return this._SelectField4Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._SelectField4Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField4Values control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox RadioField4Values {
+        get {
+            return this._RadioField4Values;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField4Values = value;
+        }
+    }
+    
+    /// <summary>
+    /// RadioField4Settings control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.HtmlControls.HtmlGenericControl RadioField4Settings {
+        get {
+            return this._RadioField4Settings;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._RadioField4Settings = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField5CheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField5CheckBox {
+        get {
+            return this._GenericField5CheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField5CheckBox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField5Label control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.Label GenericField5Label {
+        get {
+            return this._GenericField5Label;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField5Label = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField5Textbox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.TextBox GenericField5Textbox {
+        get {
+            return this._GenericField5Textbox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField5Textbox = value;
+        }
+    }
+    
+    /// <summary>
+    /// GenericField5RequiredCheckBox control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected virtual global::System.Web.UI.WebControls.CheckBox GenericField5RequiredCheckBox {
+        get {
+            return this._GenericField5RequiredCheckBox;
+        }
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        set {
+            this._GenericField5RequiredCheckBox = value;
+        }
+    }
+    
     /// <summary>
     /// GenericField5EncryptCheckBox control.
     /// </summary>
