@@ -38,7 +38,7 @@ public sealed class SiteFixture : IDisposable
     public string Get() => Client.GetStringAsync("add.aspx").Result;
 
     /// <summary>Posts the form of <paramref name="html"/> back as a browser would, with <paramref name="changes"/> made by the user.</summary>
-    public string PostBack(string html, string eventTarget, params (string Name, string? Value)[] changes)
+    public string PostBack(string html, string eventTarget, params (string Name, string Value)[] changes)
     {
         var fields = new List<KeyValuePair<string, string>>();
         foreach (Match input in Regex.Matches(html, "<input ([^>]*)>"))
@@ -48,12 +48,11 @@ public sealed class SiteFixture : IDisposable
                 fields.Add(new(name, WebUtility.HtmlDecode(Attribute(input.Value, "value") ?? (input.Value.Contains("checkbox") ? "on" : ""))));
         }
         foreach (Match select in Regex.Matches(html, "<select name=\"([^\"]+)\".*?</select>", RegexOptions.Singleline))
-            fields.Add(new(select.Groups[1].Value, SelectedValue(select.Value)!));
+            fields.Add(new(select.Groups[1].Value, SelectedValue(select.Value)));
         foreach (var (name, value) in changes.Append(("__EVENTTARGET", eventTarget)))
         {
             fields.RemoveAll(field => field.Key == name);
-            if (value != null)
-                fields.Add(new(name, value));
+            fields.Add(new(name, value));
         }
         var response = Client.PostAsync("add.aspx", new FormUrlEncodedContent(fields)).Result;
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
@@ -72,7 +71,7 @@ public sealed class SiteFixture : IDisposable
     }
 
     /// <summary>The value a select shows: its selected option's, else its first option's.</summary>
-    public static string? SelectedValue(string select)
+    public static string SelectedValue(string select)
     {
         select = select[..(select.IndexOf("</select>") + 9)];
         var option = Regex.Match(select, "<option selected=\"selected\" value=\"([^\"]*)\"");
