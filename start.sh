@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds the site and serves it at http://127.0.0.1:$PORT/ (default 8080) with mono-fastcgi-server4
-# behind nginx, until stopped; stops both servers on exit.
+# behind nginx, until stopped or until either server fails; stops both servers on exit.
 set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
@@ -15,4 +15,4 @@ trap 'exit 0' INT TERM
 fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" &
 nginx -e stderr -p "$run" -c "$run/nginx.conf" &
 echo "Serving http://127.0.0.1:$PORT/passwords/templates/add.aspx"
-wait
+wait -n

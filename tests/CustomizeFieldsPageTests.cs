@@ -1,4 +1,6 @@
+using System.Diagnostics;
 using System.Net;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using Xunit;
 using static PageTests.SiteFixture;
@@ -32,5 +34,20 @@ public class CustomizeFieldsPageTests(SiteFixture site)
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Equal("image/png", response.Content.Headers.ContentType?.MediaType);
         }
+        Assert.Equal(HttpStatusCode.NotFound, (await site.Client.GetAsync("/bin/App_Web_add.dll")).StatusCode);
+    }
+
+    [Fact]
+    public void StartFailsWhenItsPortIsTaken()
+    {
+        var taken = new TcpListener(IPAddress.Loopback, 8190);
+        taken.Start();
+        using var start = Process.Start(new ProcessStartInfo("bash", StartScript) { Environment = { ["PORT"] = "8190" } })!;
+        var exited = start.WaitForExit(120000);
+        if (!exited)
+            Process.Start("kill", ["-TERM", start.Id.ToString()]).WaitForExit();
+        taken.Stop();
+        Assert.True(exited, "start.sh kept running with nothing served");
+        Assert.NotEqual(0, start.ExitCode);
     }
 }

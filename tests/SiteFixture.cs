@@ -9,13 +9,13 @@ namespace PageTests;
 public sealed class SiteFixture : IDisposable
 {
     public const string Port = "8180";
+    public static readonly string StartScript = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../start.sh"));
     public readonly HttpClient Client = new() { BaseAddress = new Uri($"http://127.0.0.1:{Port}/passwords/templates/") };
     private readonly Process _site;
 
     public SiteFixture()
     {
-        var script = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../start.sh"));
-        var start = new ProcessStartInfo("bash", script) { RedirectStandardOutput = true, RedirectStandardError = true };
+        var start = new ProcessStartInfo("bash", StartScript) { RedirectStandardOutput = true, RedirectStandardError = true };
         start.Environment["PORT"] = Port;
         _site = Process.Start(start)!;
         _site.OutputDataReceived += (_, e) => Console.WriteLine(e.Data);
