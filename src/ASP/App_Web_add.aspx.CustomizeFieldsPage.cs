@@ -21,9 +21,7 @@ namespace ASP {
             CustomizeFieldsPage = @__ctrl; 
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CustomizeFieldsPage";
-            Telerik.Web.UI.RadPageView @__intoRadPageView;
-            @__intoRadPageView = @__ctrl;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__intoRadPageView));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control349();
             @__parser.AddParsedSubObject(__ctrl1);
